@@ -10,7 +10,7 @@ namespace Frequency_Monkey_Simple.Tests
 {
     public class fmMainTests
     {
-        static T Field<T>(object form, string name)
+        internal static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
         }
