@@ -34,8 +34,10 @@ namespace Frequency_Monkey_Simple
             // cannot run before the disable below.
             if (this.btnSound.Enabled == true)
             {
-                // Run Console.Beep on background thread.
-                this.backgroundWorker1.RunWorkerAsync();
+                // Run Console.Beep on background thread, with the field values read on this thread.
+                this.backgroundWorker1.RunWorkerAsync(new int[] {
+                    Convert.ToInt32(this.entFreq.Value),
+                    Convert.ToInt32(this.entDuration.Value) });
                 // Disable button.
                 this.btnSound.Enabled = false;
             }
@@ -52,11 +54,11 @@ namespace Frequency_Monkey_Simple
             DoWorkEventArgs e)
         {
             /* Play sound with the values set in the 
-             * frequency and duration fields.
+             * frequency and duration fields, as passed by btnSound_Click.
              */
             Console.Beep(
-                Convert.ToInt32(this.entFreq.Value),
-                Convert.ToInt32(this.entDuration.Value));
+                ((int[])e.Argument)[0],
+                ((int[])e.Argument)[1]);
         }
 
         /// <summary>
@@ -83,7 +85,10 @@ namespace Frequency_Monkey_Simple
         {
             // Modal, so the main window takes no input until this closes, though a beep already
             // started keeps playing.
-            new About().ShowDialog();
+            using (About about = new About())
+            {
+                about.ShowDialog();
+            }
         }
     }
 }
